@@ -139,7 +139,7 @@ namespace Obsalin
                     string startText = StringHelper.GetBetween(PhoneFormat.Text, Module1.SERT("叝", 1908757489), Module1.SERT("ᖐ", 1203508661));
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        string[] initials = FilterPhoneInitial.Text.Split(Module1.SERT("셑", 689684838), StringSplitOptions.None);
+                        string[] initials = FilterPhoneInitial.Text.Split(new[] { Module1.SERT("셑", 689684838) }, StringSplitOptions.None);
                         List<string> patead2 = new List<string>();
                         foreach (string initial in initials)
                         {

@@ -1,0 +1,6 @@
+namespace Obsalin.Shared.Settings
+{
+    public class LeadTarget
+    {
+    }
+}
