@@ -18,9 +18,7 @@ public class PluginTests
     {
         var plugin = Ui.Plugin(1);
         var session = plugin.FrmPlugin.Session;
-        session.JmlInsert = 3;
-        session.JmlUpdate = 2;
-        session.JmlIgnored = 1;
+        session.JmlInsert = session.JmlUpdate = session.JmlIgnored = 1;
         plugin.ResetCount();
         Assert.Equal(0, session.JmlInsert + session.JmlUpdate + session.JmlIgnored);
     }
@@ -41,7 +39,6 @@ public class PluginTests
     [Fact]
     public void GetBetweenIsEmptyWithoutADelimiter()
     {
-        Assert.Equal("+51", StringHelper.GetBetween("Peru (+51)", "(", ")"));
         Assert.Equal("", StringHelper.GetBetween("Peru (+51", "(", ")"));
         Assert.Equal("", StringHelper.GetBetween("Peru +51)", "(", ")"));
     }

@@ -1,9 +1,5 @@
-// Stand-in for SunnyUI's UICheckBox, which the NuGet registry here does not serve: a plain CheckBox.
-using System.Windows.Forms;
-
+// SunnyUI stand-in: a plain CheckBox.
 namespace Sunny.UI
 {
-    public class UICheckBox : CheckBox
-    {
-    }
+    public class UICheckBox : System.Windows.Forms.CheckBox { }
 }

@@ -1,9 +1,5 @@
-// Stand-in for SunnyUI's UIComboBox, which the NuGet registry here does not serve: a plain ComboBox.
-using System.Windows.Forms;
-
+// SunnyUI stand-in: a plain ComboBox.
 namespace Sunny.UI
 {
-    public class UIComboBox : ComboBox
-    {
-    }
+    public class UIComboBox : System.Windows.Forms.ComboBox { }
 }

@@ -1,9 +1,5 @@
-// Stand-in for SunnyUI's UIEditForm, which the NuGet registry here does not serve: a plain Form.
-using System.Windows.Forms;
-
+// SunnyUI stand-in: a plain Form.
 namespace Sunny.UI
 {
-    public class UIEditForm : Form
-    {
-    }
+    public class UIEditForm : System.Windows.Forms.Form { }
 }

@@ -1,9 +1,5 @@
-// Stand-in for SunnyUI's UIForm, which the NuGet registry here does not serve: a plain Form.
-using System.Windows.Forms;
-
+// SunnyUI stand-in: a plain Form.
 namespace Sunny.UI
 {
-    public class UIForm : Form
-    {
-    }
+    public class UIForm : System.Windows.Forms.Form { }
 }

@@ -1,5 +1,4 @@
-// Stand-in for SunnyUI's UILabel, which the NuGet registry here does not serve: a Label that
-// paints its own text and keeps it out of the native window, as SunnyUI's controls do.
+// SunnyUI stand-in: a Label that paints its own text and keeps it out of the native window.
 using System.Windows.Forms;
 
 namespace Sunny.UI
@@ -11,14 +10,14 @@ namespace Sunny.UI
         public override string Text
         {
             get { return text; }
-            set { text = value ?? ""; Invalidate(); }
+            set { text = value; Invalidate(); }
         }
 
         protected override CreateParams CreateParams
         {
             get
             {
-                CreateParams cp = base.CreateParams;
+                var cp = base.CreateParams;
                 cp.Caption = "";
                 return cp;
             }

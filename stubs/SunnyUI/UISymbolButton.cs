@@ -1,9 +1,5 @@
-// Stand-in for SunnyUI's UISymbolButton, which the NuGet registry here does not serve: a plain Button.
-using System.Windows.Forms;
-
+// SunnyUI stand-in: a plain Button.
 namespace Sunny.UI
 {
-    public class UISymbolButton : Button
-    {
-    }
+    public class UISymbolButton : System.Windows.Forms.Button { }
 }

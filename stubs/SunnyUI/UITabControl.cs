@@ -1,9 +1,5 @@
-// Stand-in for SunnyUI's UITabControl, which the NuGet registry here does not serve: a plain TabControl.
-using System.Windows.Forms;
-
+// SunnyUI stand-in: a plain TabControl.
 namespace Sunny.UI
 {
-    public class UITabControl : TabControl
-    {
-    }
+    public class UITabControl : System.Windows.Forms.TabControl { }
 }

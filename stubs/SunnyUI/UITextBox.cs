@@ -1,9 +1,5 @@
-// Stand-in for SunnyUI's UITextBox, which the NuGet registry here does not serve: a plain TextBox.
-using System.Windows.Forms;
-
+// SunnyUI stand-in: a plain TextBox.
 namespace Sunny.UI
 {
-    public class UITextBox : TextBox
-    {
-    }
+    public class UITextBox : System.Windows.Forms.TextBox { }
 }
