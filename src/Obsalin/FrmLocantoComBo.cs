@@ -57,10 +57,11 @@ namespace Obsalin
             var cfg = Session.Cfg;
             Session.IsProcessing = true;
             Session.Page = 1;
+            bool running() => Session.IsProcessing && Session.Results.Count < Session.TargetLimit;
             try
             {
                 var web = new WebClient { Encoding = Encoding.UTF8 };
-                while (Session.IsProcessing && Session.Results.Count < Session.TargetLimit)
+                while (running())
                 {
                     Wait(cfg.IntervalListMin, cfg.IntervalListMax);
                     var links = Regex.Matches(web.DownloadString(site + "/q/?query=" + Uri.EscapeDataString(Session.SearchKeyword) + "&page=" + Session.Page),
@@ -68,7 +69,7 @@ namespace Obsalin
                     if (links.Count == 0) break;
                     foreach (Match link in links)
                     {
-                        if (!Session.IsProcessing || Session.Results.Count >= Session.TargetLimit) break;
+                        if (!running()) break;
                         Collect(web, link.Groups[1].Value, link.Groups[2].Value);
                     }
                     Session.Page++;
