@@ -25,6 +25,7 @@ public class SettingsTests
             Assert.Equal("s3cret", Get<TextBox>("Password").Text);
             Assert.Equal("9", Get<TextBox>("IntervalListMax").Text);
             Assert.Equal("Peru (+51)", phoneFormat.Text);
+            Assert.NotEqual(Get<Label>("LblIntervalDetail").Text, Get<Label>("LblIntervalList").Text);
 
             var tabs = Get<TabControl>("Tab1");
             tabs.SelectedIndex = 1;

@@ -117,7 +117,7 @@ namespace Obsalin
             LblOptions.Text = _.Options;
             IsSaveOnlyHasPhone.Text = _.IsSaveOnlyHasPhone;
             LblInterval.Text = _.Interval;
-            LblIntervalList.Text = _.GetDetail;
+            LblIntervalList.Text = _.GetList;
             LblIntervalNextPage.Text = _.NextPage;
             LblIntervalDetail.Text = _.GetDetail;
             LblSecond1.Text = _.Seconds;
