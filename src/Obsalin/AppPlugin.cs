@@ -28,8 +28,7 @@ namespace Obsalin
         {
             // The name is the account code, then a decoded prefix, then the account Id, so each
             // account's plugin gets its own name.
-            var id = StringCipher.Decode("긯", 1952624126) + Account.Id;
-            return Account.Code + id;
+            return Account.Code + StringCipher.Decode("긯", 1952624126) + Account.Id;
         }
 
         public FrmTemplate PluginForm()

@@ -19,8 +19,8 @@ namespace Obsalin
         {
             Username = "";
             Password = "";
-            PhoneFormat = global::Module1.SERT("ḔḹḺḿḠḿḷṶṾṽṣṯṧṿ", 802823766);
-            FilterPhoneInitial = global::Module1.SERT("\u21C9", 776544766);
+            PhoneFormat = Module1.SERT("ḔḹḺḿḠḿḷṶṾṽṣṯṧṿ", 802823766);
+            FilterPhoneInitial = Module1.SERT("\u21C9", 776544766);
             IsSaveOnlyHasPhone = false;
             IntervalListMin = 1;
             IntervalListMax = 5;
@@ -28,7 +28,7 @@ namespace Obsalin
             IntervalNextPageMax = 5;
             IntervalDetailMin = 1;
             IntervalDetailMax = 5;
-            FilterUrls = global::Module1.SERT("\u03EA", 1003438930);
+            FilterUrls = Module1.SERT("\u03EA", 1003438930);
         }
     }
 }
