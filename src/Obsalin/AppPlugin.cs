@@ -3,7 +3,6 @@
  * that form first and then a template form that is handed it. Start, Stop and ResetCount all act
  * on that same form instance.
  */
-using System;
 using System.Threading.Tasks;
 
 namespace Obsalin
@@ -47,15 +46,7 @@ namespace Obsalin
         }
         public async Task Start()
         {
-            try
-            {
-                FrmPlugin.Start();
-            }
-            catch (Exception ex)
-            {
-                // A bare throw keeps the original stack trace for whoever awaits Start.
-                throw;
-            }
+            FrmPlugin.Start();
         }
     }
 }
