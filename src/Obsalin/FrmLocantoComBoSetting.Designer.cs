@@ -19,9 +19,9 @@ namespace Obsalin
             LblOptions = At<Sunny.UI.UILabel>(TabOptions, 10, 100);
             IsSaveOnlyHasPhone = At<Sunny.UI.UICheckBox>(TabOptions, 10, 125, 300);
             LblInterval = At<Sunny.UI.UILabel>(TabOptions, 10, 160);
-            IntervalRow(185, out LblIntervalList, out IntervalListMin, out uiLabel11, out IntervalListMax, out LblSecond1);
-            IntervalRow(215, out LblIntervalNextPage, out IntervalNextPageMin, out uiLabel7, out IntervalNextPageMax, out LblSecond2);
-            IntervalRow(245, out LblIntervalDetail, out IntervalDetailMin, out uiLabel1, out IntervalDetailMax, out LblSecond3);
+            IntervalRow(185, out LblIntervalList, out IntervalListMin, out LblDash1, out IntervalListMax, out LblSecond1);
+            IntervalRow(215, out LblIntervalNextPage, out IntervalNextPageMin, out LblDash2, out IntervalNextPageMax, out LblSecond2);
+            IntervalRow(245, out LblIntervalDetail, out IntervalDetailMin, out LblDash3, out IntervalDetailMax, out LblSecond3);
             BtnReset = At<Sunny.UI.UISymbolButton>(TabOptions, 10, 285, 150, 30);
 
             LblPhoneFormat = At<Sunny.UI.UILabel>(TabFilters, 10, 13);

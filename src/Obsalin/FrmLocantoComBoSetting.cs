@@ -17,14 +17,14 @@ namespace Obsalin
         private Sunny.UI.UILabel LblSecond1;
         private Sunny.UI.UITextBox IntervalListMin;
         private Sunny.UI.UILabel LblIntervalList;
-        private Sunny.UI.UILabel uiLabel11;
+        private Sunny.UI.UILabel LblDash1;
         private Sunny.UI.UITextBox IntervalListMax;
-        private Sunny.UI.UILabel uiLabel7;
+        private Sunny.UI.UILabel LblDash2;
         private Sunny.UI.UITextBox IntervalNextPageMax;
         private Sunny.UI.UILabel LblSecond2;
         private Sunny.UI.UITextBox IntervalNextPageMin;
         private Sunny.UI.UILabel LblIntervalNextPage;
-        private Sunny.UI.UILabel uiLabel1;
+        private Sunny.UI.UILabel LblDash3;
         private Sunny.UI.UITextBox IntervalDetailMax;
         private Sunny.UI.UILabel LblSecond3;
         private Sunny.UI.UITextBox IntervalDetailMin;
@@ -139,12 +139,12 @@ namespace Obsalin
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
                         string[] initials = FilterPhoneInitial.Text.Split(new[] { Module1.SERT("셑", 689684838) }, StringSplitOptions.None);
-                        List<string> patead2 = new List<string>();
+                        List<string> formats = new List<string>();
                         foreach (string initial in initials)
                         {
-                            patead2.Add(startText + initial + Module1.SERT("⟟⟟", 961882019));
+                            formats.Add(startText + initial + Module1.SERT("⟟⟟", 961882019));
                         }
-                        phoneFormat = string.Join(Module1.SERT("愪愦", 472539394), patead2);
+                        phoneFormat = string.Join(Module1.SERT("愪愦", 472539394), formats);
                     }
                 }
             }
