@@ -41,7 +41,7 @@ namespace Obsalin
             Tab1.TabPages.AddRange(new[] { TabOptions, TabFilters });
             Controls.Add(Tab1);
             ClientSize = new Size(480, 360);
-            Load += FrmInstagramSetting_Load;
+            Load += FrmLocantoComBoSetting_Load;
             PhoneFormat.SelectedIndexChanged += PhoneFormat_SelectedIndexChanged;
             FilterPhoneInitial.TextChanged += FilterPhoneInitial_TextChanged;
             IsSaveOnlyHasPhone.CheckedChanged += IsSaveOnlyHasPhone_CheckedChanged;
